@@ -97,15 +97,4 @@ namespace Script.Interactor
             }
         }
     }
-    
-    
-    /// <summary>
-    /// 交互对象类型
-    /// </summary>
-    public enum InteractEntityType
-    {
-        Player,
-        BadBubble,
-        Unknown
-    }
 }

@@ -16,8 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// this file calls them, so without it the stubs, and the operator and invoker references
     /// inside them, would be removed.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality stub filed under TMP_ColorGradient. Its body references the != declared on

@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code. The Preserve attribute on the class and on each method keeps the stubs themselves from
     /// being stripped, which would take those references away with them.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Keeps the inequality operator that graphs use to compare PointerInputModule references.

@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// This class contains methods that will never execute, but that
 	/// the AOT compiler will pick up and keep in the build.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		[Preserve]
 		public static void Unity_VisualScripting_StateGraphAsset_op_Equality()

@@ -16,7 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// inherited by every type named here.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Inequality stub reached through Material. If the Preserve attribute is removed from a

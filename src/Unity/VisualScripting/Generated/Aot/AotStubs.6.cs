@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// not for what they compute. The warnings disabled above, 0219 and 0414, are the
     /// assigned-but-unused warnings these bodies would otherwise raise.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method carries its own Preserve attribute as well. A new stub should keep it,

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// linker sees them used. Passing null values is enough for that, because the point is the
     /// reference, not the result.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each Cinemachine type gets three stubs: the implicit bool conversion and the == and !=
