@@ -123,15 +123,17 @@ public class SlidePopupWithOffset : MonoBehaviour
 
     public void Update()
     {
-        // Once the timer runs out, HidePopup is called every frame and restarts the hide tweens
-        // each time.
+        // The popup hides once, in the frame its stay time runs out.
         if (StayTimer <= 0)
         {
-            HidePopup();
             return;
         }
 
         StayTimer -= Time.deltaTime;
+        if (StayTimer <= 0)
+        {
+            HidePopup();
+        }
     }
 
     // 显示弹窗

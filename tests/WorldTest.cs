@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.Reflection;
 using Script.Utilities;
+using TMPro;
 using UnityEngine;
 using Xunit;
 
@@ -14,6 +16,7 @@ namespace Tests
     {
         protected WorldTest()
         {
+            CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
             Engine.Reset();
             foreach (var field in typeof(OnEventHandler).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
                 if (typeof(Delegate).IsAssignableFrom(field.FieldType)) field.SetValue(null, null);
@@ -29,11 +32,67 @@ namespace Tests
         }
 
         /// <summary>An inactive object: fill its fields, then SetActive(true) wakes it as a scene would.</summary>
-        protected static GameObject Inactive(string name, string tag = "Untagged")
+        protected static GameObject Inactive(string name, string tag = "Untagged", Vector3 position = default)
         {
             var go = new GameObject(name) { tag = tag };
+            go.transform.position = position;
             go.SetActive(false);
             return go;
+        }
+
+        /// <summary>A private field's value.</summary>
+        protected static T Get<T>(object target, string field)
+        {
+            for (var type = target.GetType(); type != null; type = type.BaseType)
+            {
+                var info = type.GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly);
+                if (info != null) return (T)info.GetValue(target);
+            }
+            throw new MissingFieldException(target.GetType().Name, field);
+        }
+
+        protected static TextMeshProUGUI Text(string name = "Text")
+        {
+            var go = new GameObject(name);
+            go.AddComponent<RectTransform>();
+            return go.AddComponent<TextMeshProUGUI>();
+        }
+
+        /// <summary>
+        /// The player as the game scene holds it: the arrow it looks for when it wakes, the exit the
+        /// arrow points at, and its body, collider and sprite.
+        /// </summary>
+        protected static BubbleInputController Player(Vector3 position = default)
+        {
+            new GameObject("Exit") { tag = "TheExport" }.transform.position = new Vector3(6, 0, 0);
+            var arrow = Inactive("Arrow");
+            arrow.AddComponent<SpriteRenderer>();
+            var arrowController = arrow.AddComponent<ArrowController>();
+            arrowController.fadeStartDistance = 10;
+            arrowController.fadeEndDistance = 2;
+            arrow.SetActive(true);
+            var player = Inactive("Player", "Player", position);
+            player.AddComponent<SpriteRenderer>();
+            player.AddComponent<Rigidbody2D>();
+            player.AddComponent<CircleCollider2D>();
+            var controller = player.AddComponent<BubbleInputController>();
+            controller.invincibleSpeed = 2;
+            player.SetActive(true);
+            return controller;
+        }
+
+        protected static void Near(float expected, float actual, float tolerance = 0.01f) =>
+            Assert.InRange(actual, expected - tolerance, expected + tolerance);
+
+        protected static void Near(Vector3 expected, Vector3 actual, float tolerance = 0.01f) =>
+            Assert.True((expected - actual).magnitude <= tolerance, $"expected {expected}, got {actual}");
+
+        protected static void Near(Color expected, Color actual)
+        {
+            Near(expected.r, actual.r);
+            Near(expected.g, actual.g);
+            Near(expected.b, actual.b);
+            Near(expected.a, actual.a);
         }
     }
 }
