@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using Script.Interactor.Bubbles;
@@ -107,8 +108,12 @@ namespace Tests
             var player = Eater();
             Bubble(Kind(BubbleType.Yellow, 0.05), new Vector3(0, -10, 0));
             Bubble(Kind(BubbleType.Yellow), new Vector3(0, -10, 0));
-            Engine.Step(0.02f);
-            Thread.Sleep(300);
+            var clock = Stopwatch.StartNew();
+            while (!raised.Contains("Disable Unbreakable") && clock.ElapsedMilliseconds < 5000)
+            {
+                Engine.Step(0.02f);
+                Thread.Sleep(10);
+            }
             Run(0.3f);
 
             Assert.Equal(2, raised.Count(e => e == "Unbreakable"));

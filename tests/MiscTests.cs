@@ -1,6 +1,3 @@
-using System.Collections.Generic;
-using Resources.VeldeNoTemp;
-using Script.Utilities;
 using UnityEngine;
 using Xunit;
 
@@ -8,19 +5,6 @@ namespace Tests
 {
     public class MiscTests : WorldTest
     {
-        [Fact]
-        public void KeyMPlaysTheAudioDebugPlayersSoundOncePerPress()
-        {
-            var go = new GameObject("AudioDebug");
-            go.AddComponent<AudioDebugPlayer>().soundName = SoundName.oo;
-            var sounds = new List<SoundName>();
-            OnEventHandler.PlaySoundEvent += sounds.Add;
-
-            Input.SetKey(KeyCode.M, true);
-            Run(0.1f);
-            Assert.Equal(new[] { SoundName.oo }, sounds);
-        }
-
         [Fact]
         public void TheShaderRotationFollowsSinAndCosOfTimeOnTheSpritesOwnMaterial()
         {

@@ -1,4 +1,6 @@
+using System;
 using System.Collections.Generic;
+using System.IO;
 using Play;
 using Script.Interactor;
 using Script.Map;
@@ -7,11 +9,12 @@ using Script.Utilities;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
+using Object = UnityEngine.Object;
 using Xunit;
 
 namespace Tests
 {
-    /// <summary>The jobs that go from scene to scene, through the example's own scenes.</summary>
+    /// <summary>The jobs that go from scene to scene, and the sounds, through the example's own scenes.</summary>
     public class SceneTests : WorldTest
     {
         private readonly List<SoundName> sounds = new List<SoundName>();
@@ -28,6 +31,23 @@ namespace Tests
 
         private Image Fade => Get<Image>(loader, "fadeCanvas");
         private Camera FadeCamera => Get<Camera>(loader, "fadeCamera");
+
+        /// <summary>What the stand-in's sound device printed while act ran.</summary>
+        private static string Played(Action act)
+        {
+            var output = new StringWriter();
+            var console = Console.Out;
+            Console.SetOut(output);
+            try
+            {
+                act();
+            }
+            finally
+            {
+                Console.SetOut(console);
+            }
+            return output.ToString();
+        }
 
         /// <summary>Starts the game from the menu and waits for it to fade in.</summary>
         private void StartGame()
@@ -118,6 +138,34 @@ namespace Tests
             Run(2);
             Assert.Equal(new[] { Scenes.Boot, Scenes.Menu }, Engine.LoadedScenes);
             Assert.NotNull(Object.FindObjectOfType<MenuUI>());
+        }
+    
+        [Fact]
+        public void ASoundPlaysItsListedClipWithItsVolumeAndAPitchInRangeThenGoes()
+        {
+            var manager = Object.FindObjectOfType<AudioManager>();
+
+            var output = Played(() => OnEventHandler.CallPlaySoundEvent(SoundName.Bubble_Clean));
+            var source = manager.transform.GetChild(0).GetComponent<AudioSource>();
+            Assert.Equal("Bubble_Clean", source.clip.name);
+            Assert.Equal(0.8f, source.volume);
+            Assert.InRange(source.pitch, 0.9f, 1.1f);
+            Assert.Contains($"Sound: Bubble_Clean (volume 0.8, pitch {source.pitch:0.##})", output);
+            Run(0.12f);
+            Assert.Equal(0, manager.transform.childCount);
+
+            Get<SoundDetailsListSO>(manager, "soundDetailsData").soundDetailsList.RemoveAll(sound => sound.soundName == SoundName.oo);
+            Assert.DoesNotContain("Sound:", Played(() => OnEventHandler.CallPlaySoundEvent(SoundName.oo)));
+            Assert.Equal(0, manager.transform.childCount);
+        }
+
+        [Fact]
+        public void KeyMPlaysTheAudioDebugPlayersSoundOncePerPress()
+        {
+            Input.SetKey(KeyCode.M, true);
+            var output = Played(() => Run(0.1f));
+            Assert.Equal(new[] { SoundName.music }, sounds);
+            Assert.Contains("Sound: music", output);
         }
     }
 }

@@ -49,6 +49,21 @@ namespace Play
             loader.firstSceneName = Menu;
             loader.endSceneName = End;
             loader.Set("fadeCanvas", fade).Set("fadeCamera", new GameObject("FadeCamera").AddComponent<Camera>());
+
+            var sounds = ScriptableObject.CreateInstance<SoundDetailsListSO>();
+            sounds.soundDetailsList = System.Enum.GetValues(typeof(SoundName)).Cast<SoundName>().Select(name => new SoundDetails
+            {
+                soundName = name,
+                soundClip = AudioClip.Create(name.ToString(), 4410, 1, 44100, false),
+                soundPitchMin = 0.9f,
+                soundPitchMax = 1.1f,
+                soundVolume = 0.8f,
+            }).ToList();
+            var sound = Engine.Prefab("Sound");
+            sound.AddComponent<AudioSource>();
+            sound.AddComponent<Sound>().Set("audioSource", sound.GetComponent<AudioSource>());
+            new GameObject("AudioManager").AddComponent<AudioManager>()
+                .Set("soundDetailsData", sounds).Set("soundPrefab", sound.GetComponent<Sound>());
         }
 
         private static void BuildMenu()
@@ -117,7 +132,6 @@ namespace Play
             var sink = Block("DirtySink", new Vector3(8, 0, 0), new Vector2(2, 2)).AddComponent<InteractorDirtyput>();
             sink.cleanupCount = 3;
             Sprite("Background", new Vector3(0, 0, 1)).AddComponent<ShaderCode>();
-
             var ui = Ui("UI");
             ui.gameObject.AddComponent<Canvas>();
             var heart = Engine.Prefab("HeartSlot");
