@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Resources.VeldeNoTemp;
 using Script.Enemy;
+using Script.Interactor;
 using Script.Interactor.Blocks;
 using Script.Interactor.Bubbles;
 using Script.Map;
@@ -132,6 +133,17 @@ namespace Play
             var sink = Block("DirtySink", new Vector3(8, 0, 0), new Vector2(2, 2)).AddComponent<InteractorDirtyput>();
             sink.cleanupCount = 3;
             Sprite("Background", new Vector3(0, 0, 1)).AddComponent<ShaderCode>();
+            var props = new List<GameObject>
+            {
+                PropPrefab(ItemEffect.ExtraTime), PropPrefab(ItemEffect.ExportTips), PropPrefab(ItemEffect.CleanUpTime),
+            };
+            foreach (var point in new[] { new Vector3(-12, -6, 0), new Vector3(0, 7, 0), new Vector3(14, 3, 0) })
+            {
+                var spawnPoint = new GameObject("PropSpawnPoint");
+                spawnPoint.transform.position = point;
+                spawnPoint.AddComponent<PropSpwanPoint>().Set("propsList", props).Set("coldTimeRange", new Vector2(5, 10));
+            }
+
             var ui = Ui("UI");
             ui.gameObject.AddComponent<Canvas>();
             var heart = Engine.Prefab("HeartSlot");
@@ -162,6 +174,14 @@ namespace Play
             bubble.AddComponent<CircleCollider2D>().isTrigger = true;
             bubble.AddComponent<InteractorBubble>().bubbleType = kind;
             return bubble;
+        }
+
+        private static GameObject PropPrefab(ItemEffect effect)
+        {
+            var prop = Sprite(effect + "Prop", Vector3.zero, Engine.Prefab(effect + "Prop"));
+            prop.AddComponent<CircleCollider2D>().isTrigger = true;
+            prop.AddComponent<InteractorProp>().Set("itemEffect", effect);
+            return prop;
         }
 
         /// <summary>An object with the blank sprite; onto a given prefab, or a new object.</summary>
