@@ -66,6 +66,7 @@ public class BubbleInputController : MonoBehaviour
     private void OnEnable()
     {
         OnEventHandler.HurtEntity += OnHurtEntity;
+        OnEventHandler.BlowEntity += OnBlowEntity;
         OnEventHandler.EnableBubbleEffect_Unbreakable += OnEnableBubbleEffect_Unbreakable;
         OnEventHandler.EnableBubbleEffect_Faster += OnEnableBubbleEffect_Faster;
         OnEventHandler.EnableBubbleEffect_OnetimeSpike += OnEnableBubbleEffect_OnetimeSpike;
@@ -85,9 +86,19 @@ public class BubbleInputController : MonoBehaviour
         }
     }
 
+    private void OnBlowEntity(GameObject arg1, InteractEntityType arg2, Vector2 arg3, float arg4)
+    {
+        // BlowEntity fires for every entity in a wind block; only this object's body is pushed.
+        if (arg1 == gameObject)
+        {
+            rb.AddForce(arg3 * arg4);
+        }
+    }
+
     private void OnDisable()
     {
         OnEventHandler.HurtEntity -= OnHurtEntity;
+        OnEventHandler.BlowEntity -= OnBlowEntity;
         OnEventHandler.EnableBubbleEffect_Unbreakable -= OnEnableBubbleEffect_Unbreakable;
         OnEventHandler.EnableBubbleEffect_Faster -= OnEnableBubbleEffect_Faster;
         OnEventHandler.EnableBubbleEffect_OnetimeSpike -= OnEnableBubbleEffect_OnetimeSpike;

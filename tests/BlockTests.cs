@@ -64,6 +64,24 @@ namespace Tests
         }
 
         [Fact]
+        public void WindPushesThePlayerAlongItsDirectionWhileItIsInside()
+        {
+            var wind = Block<InteractorWind>(Vector3.zero);
+            wind.windDirection = new Vector2(0, 1);
+            wind.windStrength = 50;
+            var player = Player();
+
+            Run(0.5f);
+            Assert.True(player.transform.position.y > 0.1f);
+            Assert.Equal(0, player.transform.position.x);
+            Run(2);
+            float outside = player.transform.position.y;
+            Assert.True(outside > 1.5f);
+            Run(1);
+            Near(outside, player.transform.position.y);
+        }
+
+        [Fact]
         public void ADirtyPutCountsACleanupStepForEachCleanupTimeOfContact()
         {
             var put = Block<InteractorDirtyput>(new Vector3(0, 0, 0));

@@ -132,6 +132,9 @@ namespace Play
             Block("Brush", new Vector3(-5, -5, 0), new Vector2(1, 2)).AddComponent<InteractorBrush>();
             var sink = Block("DirtySink", new Vector3(8, 0, 0), new Vector2(2, 2)).AddComponent<InteractorDirtyput>();
             sink.cleanupCount = 3;
+            var wind = Block("Wind", new Vector3(-12, 0, 0), new Vector2(4, 3)).AddComponent<InteractorWind>();
+            wind.windDirection = new Vector2(0, 1);
+            wind.windStrength = 40;
             Sprite("Background", new Vector3(0, 0, 1)).AddComponent<ShaderCode>();
             var props = new List<GameObject>
             {
