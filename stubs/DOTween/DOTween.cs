@@ -209,27 +209,11 @@ namespace DG.Tweening
             return DOTween.Play(target, duration, t => target.color = Color.Lerp(start, endValue, t));
         }
 
-        public static Tweener DOFade(this SpriteRenderer target, float endValue, float duration)
-        {
-            float start = target.color.a;
-            return DOTween.Play(target, duration, t =>
-            {
-                var color = target.color;
-                color.a = start + (endValue - start) * t;
-                target.color = color;
-            });
-        }
+        public static Tweener DOFade(this SpriteRenderer target, float endValue, float duration) =>
+            Fade(target, () => target.color, color => target.color = color, endValue, duration);
 
-        public static Tweener DOFade(this Image target, float endValue, float duration)
-        {
-            float start = target.color.a;
-            return DOTween.Play(target, duration, t =>
-            {
-                var color = target.color;
-                color.a = start + (endValue - start) * t;
-                target.color = color;
-            });
-        }
+        public static Tweener DOFade(this Image target, float endValue, float duration) =>
+            Fade(target, () => target.color, color => target.color = color, endValue, duration);
 
         public static Tweener DOFade(this CanvasGroup target, float endValue, float duration)
         {
@@ -254,6 +238,18 @@ namespace DG.Tweening
         {
             var start = target.anchoredPosition;
             return DOTween.Play(target, duration, t => target.anchoredPosition = start + (endValue - start) * t);
+        }
+
+        /// <summary>Tweens the alpha of a colour, leaving its red, green and blue as they are.</summary>
+        private static Tweener Fade(Object target, Func<Color> getter, Action<Color> setter, float endValue, float duration)
+        {
+            float start = getter().a;
+            return DOTween.Play(target, duration, t =>
+            {
+                var color = getter();
+                color.a = start + (endValue - start) * t;
+                setter(color);
+            });
         }
 
         public static Tweener DOShakeScale(this Transform target, float duration, float strength = 1f, int vibrato = 10,

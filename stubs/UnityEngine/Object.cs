@@ -79,7 +79,7 @@ namespace UnityEngine
             if (active == value) return;
             bool wasLive = activeInHierarchy;
             active = value;
-            if (!inPlay || destroyed) return;
+            if (!inPlay || Engine.buildingScene != null) return;
             if (!wasLive && activeInHierarchy) Engine.Wake(this);
             if (wasLive && !activeInHierarchy) Engine.Disable(this);
         }
