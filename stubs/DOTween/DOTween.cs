@@ -44,7 +44,6 @@ namespace DG.Tweening
         internal float duration;
         internal float elapsed;
         internal Ease ease = Ease.OutQuad;
-        internal bool autoKill = true;
         internal TweenCallback onUpdate;
         internal TweenCallback onComplete;
 
@@ -181,12 +180,8 @@ namespace DG.Tweening
             return t;
         }
 
-        /// <summary>Kept for the callers; a finished tween is never played again here.</summary>
-        public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween
-        {
-            t.autoKill = autoKillOnCompletion;
-            return t;
-        }
+        /// <summary>Nothing to set: a finished tween is never played again here, killed or not.</summary>
+        public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween => t;
 
         public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
         {

@@ -40,7 +40,14 @@ namespace UnityEngine
     {
         public float radius = 0.5f;
 
-        internal float worldRadius => radius * Math.Max(Scale().x, Scale().y);
+        internal float worldRadius
+        {
+            get
+            {
+                var scale = Scale();
+                return radius * Math.Max(scale.x, scale.y);
+            }
+        }
         internal override Vector2 extents => new Vector2(worldRadius, worldRadius);
     }
 
