@@ -72,6 +72,7 @@ public class BubbleInputController : MonoBehaviour
         OnEventHandler.EnableBubbleEffect_OnetimeSpike += OnEnableBubbleEffect_OnetimeSpike;
         OnEventHandler.EnableBubbleEffect_CleanupImmediately += OnEnableBubbleEffect_CleanupImmediately;
         OnEventHandler.EnableBubbleEffect_AddHealth += OnEnableBubbleEffect_AddHealth;
+        OnEventHandler.ExportTips += ActivateProp_ExportTips;
         // Speed and scale both react to every HP broadcast.
         OnEventHandler.PlayerCurrentHP += OnSpeedGearChange;
         OnEventHandler.PlayerCurrentHP += OnScaleGearChange;
@@ -104,6 +105,7 @@ public class BubbleInputController : MonoBehaviour
         OnEventHandler.EnableBubbleEffect_OnetimeSpike -= OnEnableBubbleEffect_OnetimeSpike;
         OnEventHandler.EnableBubbleEffect_CleanupImmediately -= OnEnableBubbleEffect_CleanupImmediately;
         OnEventHandler.EnableBubbleEffect_AddHealth -= OnEnableBubbleEffect_AddHealth;
+        OnEventHandler.ExportTips -= ActivateProp_ExportTips;
         OnEventHandler.PlayerCurrentHP -= OnSpeedGearChange;
         OnEventHandler.PlayerCurrentHP -= OnScaleGearChange;
         StopAllCoroutines();
@@ -120,8 +122,6 @@ public class BubbleInputController : MonoBehaviour
 
     void Start()
     {
-        //订阅相关事件
-        OnEventHandler.ExportTips += ActivateProp_ExportTips;
         //初始化参数
         hp = GameSetting.playerInitialHealth;
         // Only x is read; DOScale with a float later sets all axes to the same value.
@@ -136,6 +136,8 @@ public class BubbleInputController : MonoBehaviour
 
     private void TimeManage()
     {
+        // The invincibility timer counts down here, once a frame, however many coroutines wait on it.
+        currentInvincibleTime -= Time.deltaTime;
         // The timer counts only while non-negative. With the default of 0, the first frame drops
         // below zero and hides the arrow, then counting stops until ActivateProp_ExportTips resets
         // it.
@@ -203,7 +205,6 @@ public class BubbleInputController : MonoBehaviour
         // 在无敌状态下，保持无敌时间
         while (currentInvincibleTime > 0)
         { 
-            currentInvincibleTime -= Time.deltaTime;
             yield return null;
         }
 
@@ -261,7 +262,6 @@ public class BubbleInputController : MonoBehaviour
 
         while (currentInvincibleTime > 0)
         {
-            currentInvincibleTime -= Time.deltaTime;
             yield return null;
         }
         spriteRenderer.DOColor(Color.white, 0.3f);
@@ -376,6 +376,8 @@ public class BubbleInputController : MonoBehaviour
                 break;
         }
         //这里应该将获得的moveSpeed 和 将MoveSpeedFator,通过Dotween运动到对应位位置
+        // The last HP change's tween replaces the one before it.
+        floatTween?.Kill();
         floatTween = DOTween.To(
             getter: () => moveSpeedFator,
             setter: x => moveSpeedFator = x,

@@ -33,21 +33,23 @@ public class Test : MonoBehaviour
 
     void StartDrawing()
     {
-        // Each new stroke adds another LineRenderer to owner; Unity allows only one per
-        // GameObject, so later strokes may get null.
-        currentLine = owner.AddComponent<LineRenderer>();
+        // owner holds one LineRenderer at most: the first stroke adds it, each later stroke
+        // starts it over.
+        currentLine = owner.GetComponent<LineRenderer>();
+        if (currentLine == null)
+            currentLine = owner.AddComponent<LineRenderer>();
         currentLine.positionCount = 0;
-        Vector2 mousePosition = Input.mousePosition;
+        Vector2 mousePosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
         previousPosition = mousePosition;
         currentLine.positionCount = 1;
-        // Points are raw screen pixels, not world positions.
+        // Points are world positions under the mouse.
         currentLine.SetPosition(0, mousePosition);
     }
 
     void ContinueDrawing()
     {
-        Vector2 mousePosition = Input.mousePosition;
-        // Points closer than 0.1 pixel to the last one are skipped.
+        Vector2 mousePosition = Camera.main.ScreenToWorldPoint(Input.mousePosition);
+        // Points closer than 0.1 world units to the last one are skipped.
         if (Vector2.Distance(mousePosition, previousPosition) > 0.1f)
         {
             // The post-increment grows the count first, then writes the new last point at the old

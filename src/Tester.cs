@@ -9,6 +9,7 @@ public class Tester:MonoBehaviour{
     public float dampingSpeedFactor = 1.2f;
     
     private Rigidbody2D rb;
+    private Vector2 currentVelocity; // SmoothDamp's velocity, kept between frames
     private void Awake()
     {
         rb = GetComponent<Rigidbody2D>();
@@ -47,8 +48,6 @@ public class Tester:MonoBehaviour{
         // 当所处速度大于等于1f时增加阻尼变化
         var dampingResult = length >= 1f? damping*dampingSpeedFactor*length  : damping;
         
-        // moveVector is passed as SmoothDamp's current-velocity ref, so it is reused as scratch
-        // state and not kept between frames.
-        rb.velocity = Vector2.SmoothDamp(rb.velocity, moveVector *speed, ref moveVector, dampingResult);
+        rb.velocity = Vector2.SmoothDamp(rb.velocity, moveVector *speed, ref currentVelocity, dampingResult);
     }
 }

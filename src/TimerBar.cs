@@ -53,8 +53,9 @@ public class TimerBar : MonoBehaviour
 
     private void AddTime(float x)
     {
-        // Extra time added after game over restarts the countdown but no longer triggers game
-        // over, since isStart is false.
-        currentTime += x;
+        // Extra time counts only while the countdown runs: before the start or after game over it
+        // would restart a countdown that never ends.
+        if (isStart)
+            currentTime += x;
     }
 }

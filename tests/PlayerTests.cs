@@ -100,11 +100,14 @@ namespace Tests
             Engine.Step(0.02f);
 
             OnEventHandler.CallEnableBubbleEffect_Unbreakable(player.gameObject, 1);
+            OnEventHandler.CallEnableBubbleEffect_Unbreakable(player.gameObject, 1);
             Run(1);
             Near(new Color(1, 249 / 255f, 0), sprite.color);
             OnEventHandler.CallHurtEntity(player.gameObject, InteractEntityType.Player, 1);
             Assert.Equal(1, player.hp);
-            Run(GameSetting.GoldBubbleBuffTime - 1 + 0.4f);
+            Run(GameSetting.GoldBubbleBuffTime - 1.2f);
+            Assert.True(player.isInvincible);
+            Run(0.6f);
             Assert.False(player.isInvincible);
             Near(Color.white, sprite.color);
 
@@ -153,6 +156,11 @@ namespace Tests
 
             Run(GameSetting.ExportTipsTimeValue);
             Assert.False(arrow.gameObject.activeSelf);
+
+            Object.Destroy(player.gameObject);
+            Engine.Step(0.02f);
+            OnEventHandler.CallExportTips();
+            Assert.False(arrow.gameObject.activeSelf);
         }
 
         [Fact]
@@ -176,6 +184,10 @@ namespace Tests
             Input.SetKey(KeyCode.S, true);
             Run(2);
             Assert.True(body.velocity.y < -2 && body.velocity.x < 1.5f, body.velocity.ToString());
+
+            foreach (var key in new[] { KeyCode.A, KeyCode.S, KeyCode.D }) Input.SetKey(key, false);
+            Run(1);
+            Near(Vector3.zero, body.velocity);
         }
     }
 }

@@ -125,12 +125,13 @@ namespace Tests
         public void ThePlayerDyingEndsTheGameAndTheEndScenesButtonGoesBackToTheMenu()
         {
             StartGame();
+            var plate = Object.FindObjectOfType<OccupationZoneController>();
             var player = GameObject.FindWithTag("Player");
             player.GetComponent<BubbleInputController>().hp = 1;
             OnEventHandler.CallHurtEntity(player, InteractEntityType.Player, 1);
             Run(2);
             Assert.Equal(new[] { Scenes.Boot, Scenes.End }, Engine.LoadedScenes);
-            Assert.True(player == null);
+            Assert.True(player == null && plate == null);
 
             sounds.Clear();
             Object.FindObjectOfType<MenuUI>().ToMenu();
@@ -138,6 +139,13 @@ namespace Tests
             Run(2);
             Assert.Equal(new[] { Scenes.Boot, Scenes.Menu }, Engine.LoadedScenes);
             Assert.NotNull(Object.FindObjectOfType<MenuUI>());
+
+            // The first round's scripts are gone: clean-up time reaches the second round's.
+            StartGame();
+            OnEventHandler.CallCleanUpTime();
+            OnEventHandler.CallScoreAdd(100);
+            Run(0.5f);
+            Assert.Equal(200, GameSetting.finalScore);
         }
     
         [Fact]

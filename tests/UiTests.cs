@@ -66,20 +66,21 @@ namespace Tests
             OnEventHandler.CallScoreAdd(200);
             Engine.Step(0.1f);
             Assert.NotEqual("Score:000200", text.text);
-            Run(0.3f);
-            Assert.Equal("Score:000200", text.text);
-            Assert.Equal(200, GameSetting.finalScore);
+            OnEventHandler.CallScoreAdd(100);
+            Run(0.4f);
+            Assert.Equal("Score:000300", text.text);
+            Assert.Equal(300, GameSetting.finalScore);
 
             OnEventHandler.CallCleanUpTime();
             OnEventHandler.CallScoreAdd(100);
             Run(0.5f);
-            Assert.Equal("Score:000400", text.text);
+            Assert.Equal("Score:000500", text.text);
 
             Run(15);
             OnEventHandler.CallScoreAdd(100);
             Run(0.5f);
-            Assert.Equal("Score:000500", text.text);
-            Assert.Equal(500, GameSetting.finalScore);
+            Assert.Equal("Score:000600", text.text);
+            Assert.Equal(600, GameSetting.finalScore);
         }
 
         [Fact]

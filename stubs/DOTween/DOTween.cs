@@ -183,6 +183,9 @@ namespace DG.Tweening
         /// <summary>Nothing to set: a finished tween is never played again here, killed or not.</summary>
         public static T SetAutoKill<T>(this T t, bool autoKillOnCompletion) where T : Tween => t;
 
+        /// <summary>Stops the tween where it is, without its OnComplete.</summary>
+        public static void Kill(this Tween t) => DOTween.running.Remove(t);
+
         public static T OnUpdate<T>(this T t, TweenCallback action) where T : Tween
         {
             t.onUpdate = action;

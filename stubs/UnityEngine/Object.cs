@@ -92,6 +92,11 @@ namespace UnityEngine
         /// </summary>
         public Component AddComponent(Type componentType)
         {
+            if (typeof(Renderer).IsAssignableFrom(componentType) && GetComponent<Renderer>() != null)
+            {
+                Debug.LogError($"Can't add {componentType.Name} to {name}: it already has a renderer.");
+                return null;
+            }
             var component = Attach(componentType);
             if (inPlay && activeInHierarchy && Engine.buildingScene == null) Engine.Wake(component);
             return component;

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's rendering and UI components that the scripts use. Nothing is
 // drawn: each one holds the state a renderer would draw from.
 using System.Collections.Generic;
+using System.Linq;
 
 namespace UnityEngine
 {
@@ -34,7 +35,10 @@ namespace UnityEngine
         public static implicit operator Vector4(Vector2 v) => new Vector4(v.x, v.y, 0, 0);
     }
 
-    public class SpriteRenderer : Component
+    /// <summary>An object holds one renderer at most.</summary>
+    public class Renderer : Component { }
+
+    public class SpriteRenderer : Renderer
     {
         public Sprite sprite;
         public Color color = Color.white;
@@ -56,7 +60,7 @@ namespace UnityEngine
         }
     }
 
-    public class LineRenderer : Component
+    public class LineRenderer : Renderer
     {
         [SerializeField] private Vector3[] positions = new Vector3[0];
 
@@ -70,7 +74,24 @@ namespace UnityEngine
         public Vector3 GetPosition(int index) => positions[index];
     }
 
-    public class Camera : Behaviour { }
+    /// <summary>An orthographic camera looking along z, with the screen's pixels.</summary>
+    public class Camera : Behaviour
+    {
+        [SerializeField] private float orthographicSize = 5f;
+        private const int pixelWidth = 1920, pixelHeight = 1080;
+
+        /// <summary>The first camera in play on an object tagged MainCamera.</summary>
+        public static Camera main =>
+            Engine.Live().Where(go => go.CompareTag("MainCamera")).Select(go => go.GetComponent<Camera>()).FirstOrDefault(camera => camera != null);
+
+        /// <summary>Pixels from the bottom left to world units about the camera; z is the distance in front of it.</summary>
+        public Vector3 ScreenToWorldPoint(Vector3 position)
+        {
+            float unitsPerPixel = 2 * orthographicSize / pixelHeight;
+            var at = transform.position;
+            return new Vector3(at.x + (position.x - pixelWidth / 2f) * unitsPerPixel, at.y + (position.y - pixelHeight / 2f) * unitsPerPixel, at.z + position.z);
+        }
+    }
 
     public class Canvas : Behaviour { }
 

@@ -49,10 +49,6 @@ namespace Script.Map
         
         private void Start()
         {
-            // Both Start and OnEnable subscribe, so a single event starts the doubling coroutine
-            // at least twice, and these lambdas are never removed.
-            OnEventHandler.CleanUpTime += () => StartCoroutine(SuperTime());
-            
             spriteRenderer = GetComponent<SpriteRenderer>();
             // GetComponentInChildren throws on a missing Canvas before reaching the null check, so
             // a child Canvas is required.
@@ -68,22 +64,26 @@ namespace Script.Map
                 progressBarRectTransform.localPosition = initialPosition - new Vector3(0, 2, 0);
             }
 
-            // The zone survives scene unloads, so its static event subscriptions keep firing after
-            // the game scene is gone.
-            DontDestroyOnLoad(gameObject);
-
         }
 
         private void OnEnable()
         {
-            OnEventHandler.CleanUpTime += () => StartCoroutine(SuperTime());
+            OnEventHandler.CleanUpTime += OnCleanUpTime;
         }
         
         private void OnDisable()
         {
-            // Stopping coroutines can leave isSuperTime set to true for good if the period was
-            // running at that moment.
+            OnEventHandler.CleanUpTime -= OnCleanUpTime;
+            // A bonus period that was running ends with its coroutine.
             StopAllCoroutines();
+            isSuperTime = false;
+        }
+
+        private void OnCleanUpTime()
+        {
+            // A new bonus period restarts the 15 seconds instead of being cut short by the last one.
+            StopAllCoroutines();
+            StartCoroutine(SuperTime());
         }
 
         private void Update()

@@ -16,26 +16,34 @@ namespace Script.UI
         
         private bool isSuperTime;
         private int currentScore;
+        private int targetScore;
 
         private void OnEnable()
         {
-            // This lambda is never removed in OnDisable, so each time the component is enabled
-            // another handler is added and one CleanUpTime event starts several coroutines.
-            OnEventHandler.CleanUpTime += () => StartCoroutine(SuperTime());
+            OnEventHandler.CleanUpTime += OnCleanUpTime;
             OnEventHandler.ScoreAdd += ComputedScore;
         }
 
         private void OnDisable()
         {
             OnEventHandler.ScoreAdd -= ComputedScore;
+            OnEventHandler.CleanUpTime -= OnCleanUpTime;
+        }
+
+        private void OnCleanUpTime()
+        {
+            // A new bonus period restarts the 15 seconds instead of being cut short by the last one.
+            StopAllCoroutines();
+            StartCoroutine(SuperTime());
         }
 
         private void ComputedScore(int score)
         {
-            var top = currentScore;
-            // The target is built from the displayed value, so points that arrive mid-tween count
-            // from the partly animated number, not the final one.
+            // The target adds to the last target, not to the displayed value a running tween has
+            // only partly animated.
+            var top = targetScore;
             top += isSuperTime ? 2 * score : score;
+            targetScore = top;
             
             scoreText.rectTransform.DOShakeScale(.3f, 0.2f, 10, 90, true, ShakeRandomnessMode.Full);
             // The displayed value tweens to the target over 0.3 seconds, and the final score is
@@ -57,8 +65,6 @@ namespace Script.UI
         private IEnumerator SuperTime()
         {
             isSuperTime = true;
-            // Each event starts its own coroutine, and the first one to finish clears the flag
-            // even if a later period is still running.
             yield return new WaitForSeconds(15.0f);
             isSuperTime = false;
         }
