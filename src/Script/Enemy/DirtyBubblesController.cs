@@ -170,14 +170,11 @@ namespace Script.Enemy
         {
             readyToDestroy = true;
             
-            // Despite its name this is the SpriteRenderer, faded out in the same way as in
-            // TakeDamage.
-            var TrailRenderer = GetComponent<SpriteRenderer>();
             var playerInput = player.GetComponent<BubbleInputController>();
             playerInput.EatNormalBubble();
             OnEventHandler.CallPlaySoundEvent(SoundName.Bubble_Burst_Normal);
             OnEventHandler.CallScoreAdd(GameSetting.scorePerEatBubble);
-            TrailRenderer.DOFade(0f, 0.1f).SetEase(Ease.Linear).OnComplete(() =>
+            spriteRenderer.DOFade(0f, 0.1f).SetEase(Ease.Linear).OnComplete(() =>
                 Destroy(gameObject));
         }
     }

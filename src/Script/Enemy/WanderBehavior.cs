@@ -41,11 +41,9 @@ namespace Script.Enemy
                 // A direction on the XY plane; an all-zero pick normalizes to zero and leaves the
                 // target on the current position.
                 Vector3 randomDirection = new Vector3(Random.Range(-1f, 1f), Random.Range(-1f, 1f), 0f).normalized;
-                float distance = wanderRadius;
-
                 // The target is always exactly wanderRadius away from where the object stands when
                 // it is picked.
-                targetPos = transform.position + randomDirection * distance;
+                targetPos = transform.position + randomDirection * wanderRadius;
 
                 // Waits a random time between x and y seconds, so x should not exceed y.
                 yield return new WaitForSeconds(Random.Range(targetChangeRange.x, targetChangeRange.y));    

@@ -41,14 +41,12 @@ namespace Script.UI
         {
             // The target adds to the last target, not to the displayed value a running tween has
             // only partly animated.
-            var top = targetScore;
-            top += isSuperTime ? 2 * score : score;
-            targetScore = top;
+            targetScore += isSuperTime ? 2 * score : score;
             
             scoreText.rectTransform.DOShakeScale(.3f, 0.2f, 10, 90, true, ShakeRandomnessMode.Full);
             // The displayed value tweens to the target over 0.3 seconds, and the final score is
             // stored only when the tween ends.
-            DOTween.To(() => currentScore, x => currentScore = x, top, 0.3f).OnUpdate(() =>
+            DOTween.To(() => currentScore, x => currentScore = x, targetScore, 0.3f).OnUpdate(() =>
             {
                 // D6 pads to six digits; 42 shows as "Score:000042".
                 scoreText.text = "Score:" + currentScore.ToString("D6");
