@@ -334,7 +334,7 @@ public class BubbleInputController : MonoBehaviour
     public void EatNormalBubble()
     {
        
-        hp += 1;   // 血量加一
+        hp += GameSetting.smallBubbleHealthGain;   // 血量加一
         hp = Mathf.Clamp(hp, 0f, 4f);
         OnEventHandler.CallPlayerCurrentHP(hp);
     }

@@ -158,7 +158,7 @@ namespace Script.Map
         private IEnumerator SuperTime()
         {
             isSuperTime = true;
-            yield return new WaitForSeconds(15.0f);
+            yield return new WaitForSeconds(GameSetting.CleanUpTimeValue);
             isSuperTime = false;
         }
 

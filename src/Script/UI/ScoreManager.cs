@@ -63,7 +63,7 @@ namespace Script.UI
         private IEnumerator SuperTime()
         {
             isSuperTime = true;
-            yield return new WaitForSeconds(15.0f);
+            yield return new WaitForSeconds(GameSetting.CleanUpTimeValue);
             isSuperTime = false;
         }
     }
