@@ -78,21 +78,21 @@ public class BubbleInputController : MonoBehaviour
         OnEventHandler.PlayerCurrentHP += OnScaleGearChange;
     }
 
-    private void OnHurtEntity(GameObject arg1, InteractEntityType arg2, float arg3)
+    private void OnHurtEntity(GameObject entity, InteractEntityType type, float damage)
     {
         // HurtEntity fires for any entity; only the object tagged Player takes damage here.
-        if (arg1.CompareTag("Player"))
+        if (entity.CompareTag("Player"))
         {
-            TakeDamage(arg3);
+            TakeDamage(damage);
         }
     }
 
-    private void OnBlowEntity(GameObject arg1, InteractEntityType arg2, Vector2 arg3, float arg4)
+    private void OnBlowEntity(GameObject entity, InteractEntityType type, Vector2 direction, float strength)
     {
         // BlowEntity fires for every entity in a wind block; only this object's body is pushed.
-        if (arg1 == gameObject)
+        if (entity == gameObject)
         {
-            rb.AddForce(arg3 * arg4);
+            rb.AddForce(direction * strength);
         }
     }
 
@@ -244,7 +244,7 @@ public class BubbleInputController : MonoBehaviour
     //area:-----------------------------------泡泡buff效果-------------------------------------------
 
     #region Buff-无敌效果
-    private void OnEnableBubbleEffect_Unbreakable(GameObject arg1,int arg2)
+    private void OnEnableBubbleEffect_Unbreakable(GameObject entity,int id)
     {
         // Each buff clears the other attack flags, so at most one attack mode is active.
         isCleanupImmediately = false;
@@ -271,7 +271,7 @@ public class BubbleInputController : MonoBehaviour
 
     #region Buff-速度加成效果
 
-    private void OnEnableBubbleEffect_Faster(GameObject arg1,int arg2)
+    private void OnEnableBubbleEffect_Faster(GameObject entity,int id)
     {
         ChangeColor("#C700FF");
         // Clears the flag at once; a running invincibility coroutine still counts down and sets it
@@ -300,7 +300,7 @@ public class BubbleInputController : MonoBehaviour
     /// <summary>
     /// 攻击
     /// </summary>
-    private void OnEnableBubbleEffect_OnetimeSpike(GameObject arg1,int arg2)
+    private void OnEnableBubbleEffect_OnetimeSpike(GameObject entity,int id)
     {
         isCleanupImmediately = false;
         ChangeColor("#FF6D00");
@@ -311,7 +311,7 @@ public class BubbleInputController : MonoBehaviour
     /// <summary>
     /// 立即摧毁
     /// </summary>
-    private void OnEnableBubbleEffect_CleanupImmediately(GameObject arg1,int arg2)
+    private void OnEnableBubbleEffect_CleanupImmediately(GameObject entity,int id)
     {
         isOnetimeSpike = false;
         ChangeColor("#003BFF");
@@ -320,10 +320,10 @@ public class BubbleInputController : MonoBehaviour
         isCleanupImmediately = true;
     }
 
-    private void OnEnableBubbleEffect_AddHealth(GameObject arg1,int arg2,int arg3)
+    private void OnEnableBubbleEffect_AddHealth(GameObject entity,int addonHealth,int id)
     {
         ChangeColor("#FF1800");
-        hp += arg2;
+        hp += addonHealth;
         // Capped at 4 to match the four gears: HP 3 plus 2 gives 4.
         hp = Mathf.Clamp(hp, 0f, 4f);
         OnEventHandler.CallPlayerCurrentHP(hp);

@@ -27,10 +27,10 @@ public class HealthyBar : MonoBehaviour
     }
 
     // 参数作用:判断如果数量有变化的话就进行更新, 此处使用加值时也可以采用减值,删除那个值即可
-    private void ChangeHealthy(float x)
+    private void ChangeHealthy(float hp)
     {
         // 首先计算
-        var offsetHealthy = oldHealthy - x;
+        var offsetHealthy = oldHealthy - hp;
         // 判断如果不是新的血格子
         if (offsetHealthy > 0)
         {
@@ -47,7 +47,7 @@ public class HealthyBar : MonoBehaviour
             }
         }
 
-        oldHealthy = x;
+        oldHealthy = hp;
     }
 
     // 血条增添的方法

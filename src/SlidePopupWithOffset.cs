@@ -48,7 +48,7 @@ public class SlidePopupWithOffset : MonoBehaviour
     /// <summary>
     /// The amount passed in is ignored; the text always reads the same fixed bonus.
     /// </summary>
-    private void ActivateProp_ExtraTime(float obj)
+    private void ActivateProp_ExtraTime(float time)
     {
         Text.text = "+15秒额外时间！";
         ShowPopup();
@@ -60,31 +60,31 @@ public class SlidePopupWithOffset : MonoBehaviour
         ShowPopup();
     }
 
-    private void OnEnableBubbleEffect_AddHealth(GameObject arg1, int arg2, int arg3)
+    private void OnEnableBubbleEffect_AddHealth(GameObject entity, int addonHealth, int id)
     {
         Text.text = "是红色的泡泡！更多的生命值";
         ShowPopup();
     }
 
-    private void OnEnableBubbleEffect_CleanupImmediately(GameObject arg1, int arg2)
+    private void OnEnableBubbleEffect_CleanupImmediately(GameObject entity, int id)
     {
         Text.text = "蓝色泡泡，把坏泡泡变好吧！";
         ShowPopup();
     }
 
-    private void OnEnableBubbleEffect_OnetimeSpike(GameObject arg1, int arg2)
+    private void OnEnableBubbleEffect_OnetimeSpike(GameObject entity, int id)
     {
         Text.text = "尖刺形态！戳破坏泡泡们！";
         ShowPopup();
     }
 
-    private void OnEnableBubbleEffect_Faster(GameObject arg1, int arg2)
+    private void OnEnableBubbleEffect_Faster(GameObject entity, int id)
     {
         Text.text = "紫色泡泡！移速更快了！";
         ShowPopup();
     }
 
-    private void OnEnableBubbleEffect_Unbreakable(GameObject arg1, int arg2)
+    private void OnEnableBubbleEffect_Unbreakable(GameObject entity, int id)
     {
         Text.text = "呱！是金色泡泡！";
         ShowPopup();

@@ -51,11 +51,11 @@ public class TimerBar : MonoBehaviour
         isStart = true;
     }
 
-    private void AddTime(float x)
+    private void AddTime(float time)
     {
         // Extra time counts only while the countdown runs: before the start or after game over it
         // would restart a countdown that never ends.
         if (isStart)
-            currentTime += x;
+            currentTime += time;
     }
 }

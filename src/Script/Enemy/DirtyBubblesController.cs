@@ -67,9 +67,9 @@ namespace Script.Enemy
             OnEventHandler.CleanupBadBubble -= OnCleanupBadBubble;
         }
 
-        private void OnHurtEntity(GameObject arg1, InteractEntityType arg2, float arg3)
+        private void OnHurtEntity(GameObject entity, InteractEntityType type, float damage)
         {
-            if (arg1 == gameObject)
+            if (entity == gameObject)
             {
                 TakeDamage();
             }
