@@ -103,7 +103,7 @@ public class SlidePopupWithOffset : MonoBehaviour
     }
 
     /// <summary>
-    /// Nothing subscribes this method in the shown code.
+    /// Nothing subscribes this method.
     /// </summary>
     private void GetScore(int i)
     {
